@@ -1,0 +1,6 @@
+namespace Obsalin.Cores
+{
+    public class Log
+    {
+    }
+}
